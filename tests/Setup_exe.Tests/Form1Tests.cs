@@ -28,11 +28,16 @@ namespace Setup_exe
 			return form;
 		}
 
+		private static string NewFolder()
+		{
+			return System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString());
+		}
+
 		[Fact]
 		public void InstallCopiesTheFilesAndWritesThePanelType()
 		{
 			Microsoft.Win32.Registry.LocalMachine.DeleteSubKeyTree("SOFTWARE\\VelteVik", false);
-			string text = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString());
+			string text = Form1Tests.NewFolder();
 			Form1 form = Form1Tests.Show(0, true, text);
 			Assert.Equal("Installation success!\nInstalling completed. Press OK to exit.", Form1Tests.Click(form, "btnYes", "Press OK"));
 			Assert.True(System.IO.File.Exists(System.IO.Path.Combine(text, "VelteVik Touch Controller", "Setup.exe")));
@@ -41,6 +46,62 @@ namespace Setup_exe
 			Assert.Equal("OK", form.Controls["btnNo"].Text);
 			((Button)form.Controls["btnNo"]).PerformClick();
 			Assert.True(form.IsDisposed);
+		}
+
+		[Fact]
+		public void InstallFailureShowsTheErrorCodeAndOk()
+		{
+			string text = System.IO.Path.GetTempFileName();
+			Form1 form = Form1Tests.Show(0, true, text);
+			string text2 = Form1Tests.Click(form, "btnYes", "Administrator");
+			Assert.StartsWith("Installation failure!\nError code : ", text2);
+			Assert.DoesNotContain("Error code : 0\n", text2);
+			Assert.EndsWith("\nPlease Run Setup.exe as an Administrator!", text2);
+			Assert.False(form.Controls["btnYes"].Visible);
+			Assert.Equal("OK", form.Controls["btnNo"].Text);
+			((Button)form.Controls["btnNo"]).PerformClick();
+			Assert.True(form.IsDisposed);
+		}
+
+		[Theory]
+		[InlineData(1, "Uninstallation success!", "btnYes")]
+		[InlineData(2, "It's finished!", "btnNo")]
+		public void UninstallAndAssessmentAskForARestart(int nFunc, string strRet, string strClose)
+		{
+			Form1 form = Form1Tests.Show(nFunc, true, Form1Tests.NewFolder());
+			Assert.Equal(strRet + "\nDo you want to restart your computer to take effect?", Form1Tests.Click(form, "btnYes", "restart"));
+			Assert.True(form.Controls["btnYes"].Visible && form.Controls["btnNo"].Visible);
+			((Button)form.Controls[strClose]).PerformClick();
+			Assert.True(form.IsDisposed);
+		}
+
+		[Fact]
+		public void NoClosesAndCopiesNothing()
+		{
+			string text = Form1Tests.NewFolder();
+			Form1 form = Form1Tests.Show(0, true, text);
+			((Button)form.Controls["btnNo"]).PerformClick();
+			Assert.True(form.IsDisposed);
+			Assert.False(System.IO.Directory.Exists(text));
+		}
+
+		[Theory]
+		[InlineData("/uninstall /utilities", "Do you want to uninstall VelteVik Touch Controller utilities?")]
+		[InlineData("/winsat", "Do you want to run Windows System Assessment Tool?")]
+		public void MainOpensOnTheSwitchesQuestion(string strArgs, string strQuestion)
+		{
+			Module1.g_nInstallState = 0;
+			string text = null;
+			Timer timer = new Timer();
+			timer.Tick += delegate
+			{
+				timer.Stop();
+				text = Application.OpenForms[0].Controls["label1"].Text;
+				Application.OpenForms[0].Close();
+			};
+			timer.Start();
+			Module1.Main(strArgs.Split(' '));
+			Assert.Equal(strQuestion, text);
 		}
 	}
 }
