@@ -6,18 +6,12 @@ namespace Setup_exe
 	{
 		private void SetRegistry()
 		{
-			try
+			foreach (RadioButton radioButton in new RadioButton[] { this.Panel_default, this.Panel_cpt_s_116, this.Panel_cpt101, this.Panel_cpt_d_116 })
 			{
-				foreach (RadioButton radioButton in new RadioButton[] { this.Panel_default, this.Panel_cpt_s_116, this.Panel_cpt101, this.Panel_cpt_d_116 })
+				if (radioButton.Checked)
 				{
-					if (radioButton.Checked)
-					{
-						Microsoft.Win32.Registry.SetValue("HKEY_LOCAL_MACHINE\\SOFTWARE\\VelteVik\\Touch Controller", "PanelType", radioButton.Text);
-					}
+					Microsoft.Win32.Registry.SetValue("HKEY_LOCAL_MACHINE\\SOFTWARE\\VelteVik\\Touch Controller", "PanelType", radioButton.Text);
 				}
-			}
-			catch
-			{
 			}
 		}
 	}

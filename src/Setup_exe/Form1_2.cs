@@ -673,6 +673,11 @@ namespace Setup_exe
 		private void backgroundWorker1_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
 		{
 			this.timer1.Enabled = false;
+			if (e.Error != null)
+			{
+				Module1.g_nInstallState = 2;
+				this.m_strRet = string.Format("Installation failure!\nError code : {0}\n\nPlease Run Setup.exe as an Administrator!", e.Error.HResult & 65535);
+			}
 			int installState = Module1.g_nInstallState;
 			if (installState != 1)
 			{

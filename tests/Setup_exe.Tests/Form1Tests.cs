@@ -48,12 +48,26 @@ namespace Setup_exe
 			Assert.True(form.IsDisposed);
 		}
 
-		[Fact]
-		public void InstallFailureShowsTheErrorCodeAndOk()
+		[Theory]
+		[InlineData(false)]
+		[InlineData(true)]
+		public void InstallFailureShowsTheErrorCodeAndOk(bool bRegistry)
 		{
 			string text = System.IO.Path.GetTempFileName();
+			string strKey = "/etc/mono/registry/LocalMachine/software/veltevik";
+			if (bRegistry)
+			{
+				Microsoft.Win32.Registry.LocalMachine.DeleteSubKeyTree("SOFTWARE\\VelteVik", false);
+				System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(strKey));
+				System.IO.File.Move(text, strKey);
+				text = Form1Tests.NewFolder();
+			}
 			Form1 form = Form1Tests.Show(0, true, text);
 			string text2 = Form1Tests.Click(form, "btnYes", "Administrator");
+			if (bRegistry)
+			{
+				System.IO.File.Delete(strKey);
+			}
 			Assert.StartsWith("Installation failure!\nError code : ", text2);
 			Assert.DoesNotContain("Error code : 0\n", text2);
 			Assert.EndsWith("\nPlease Run Setup.exe as an Administrator!", text2);
