@@ -49,53 +49,28 @@ namespace Setup_exe
 				this.m_bDriver = bDriver;
 				this.m_bPreVersion = false;
 				this.InitializeComponent();
-				string text = null;
-				bool flag = text == null;
-				if (flag)
-				{
-					text = "VelteVik Touch Controller Installer";
-				}
+				string text = "VelteVik Touch Controller Installer";
 				this.Text = text;
-				int num = this.m_nFunc;
-				bool flag2 = num == 0;
-				if (flag2)
+				if (this.m_nFunc == 0)
 				{
-					bool bDriver2 = this.m_bDriver;
-					if (bDriver2)
+					if (this.m_bDriver)
 					{
 						this.m_bPreVersion = false;
-						text = null;
-						bool flag3 = text == null;
-						if (flag3)
-						{
-							text = "Do you want to install VelteVik Touch Controller driver?";
-						}
+						text = "Do you want to install VelteVik Touch Controller driver?";
 						this.groupPanelType.Visible = false;
 					}
 					else
 					{
-						text = null;
-						bool flag4 = text == null;
-						if (flag4)
-						{
-							text = "Do you want to install VelteVik Touch Controller utilities?";
-						}
+						text = "Do you want to install VelteVik Touch Controller utilities?";
 					}
 				}
 				else
 				{
-					bool flag5 = num == 1;
-					if (flag5)
+					if (this.m_nFunc == 1)
 					{
-						bool bDriver3 = bDriver;
-						if (bDriver3)
+						if (bDriver)
 						{
-							text = null;
-							bool flag6 = text == null;
-							if (flag6)
-							{
-								text = "Do you want to uninstall VelteVik Touch Controller driver?";
-							}
+							text = "Do you want to uninstall VelteVik Touch Controller driver?";
 							this.timer1.Interval = 2000;
 						}
 						else
@@ -105,35 +80,17 @@ namespace Setup_exe
 					}
 					else
 					{
-						bool flag7 = num == 2;
-						if (flag7)
+						if (this.m_nFunc == 2)
 						{
-							text = null;
-							bool flag8 = text == null;
-							if (flag8)
-							{
-								text = "Do you want to run Windows System Assessment Tool?";
-							}
+							text = "Do you want to run Windows System Assessment Tool?";
 							this.progressBar1.Style = ProgressBarStyle.Marquee;
 							this.progressBar1.MarqueeAnimationSpeed = 20;
 						}
 					}
 				}
 				this.label1.Text = text;
-				string text2 = null;
-				bool flag9 = text2 == null;
-				if (flag9)
-				{
-					text2 = "Yes";
-				}
-				this.btnYes.Text = text2;
-				string text3 = null;
-				bool flag10 = text3 == null;
-				if (flag10)
-				{
-					text3 = "No";
-				}
-				this.btnNo.Text = text3;
+				this.btnYes.Text = "Yes";
+				this.btnNo.Text = "No";
 			}
 			catch
 			{
@@ -297,25 +254,14 @@ namespace Setup_exe
 			{
 			case 3:
 			{
-				bool bDriver = this.m_bDriver;
 				string text;
-				if (bDriver)
+				if (this.m_bDriver)
 				{
-					text = null;
-					bool flag = text == null;
-					if (flag)
-					{
-						text = "Do you want to install VelteVik Touch Controller driver?";
-					}
+					text = "Do you want to install VelteVik Touch Controller driver?";
 				}
 				else
 				{
-					text = null;
-					bool flag2 = text == null;
-					if (flag2)
-					{
-						text = "Do you want to install VelteVik Touch Controller utilities?";
-					}
+					text = "Do you want to install VelteVik Touch Controller utilities?";
 				}
 				this.label1.Text = text;
 				Module1.g_nInstallState = 0;
@@ -348,32 +294,17 @@ namespace Setup_exe
 					{
 						if (func == 2)
 						{
-							text = null;
-							bool flag = text == null;
-							if (flag)
-							{
-								text = "Runing";
-							}
+							text = "Runing";
 						}
 					}
 					else
 					{
-						text = null;
-						bool flag2 = text == null;
-						if (flag2)
-						{
-							text = "Uninstalling";
-						}
+						text = "Uninstalling";
 					}
 				}
 				else
 				{
-					text = null;
-					bool flag3 = text == null;
-					if (flag3)
-					{
-						text = "Installing";
-					}
+					text = "Installing";
 				}
 				this.label1.Text = text + " . . .";
 				this.timer1.Enabled = true;
@@ -385,12 +316,7 @@ namespace Setup_exe
 			}
 			else if (installState == 4)
 			{
-				text = null;
-				bool flag4 = text == null;
-				if (flag4)
-				{
-					text = "Do you want to restart your computer to take effect?";
-				}
+				text = "Do you want to restart your computer to take effect?";
 				this.label1.Text = text;
 				Module1.g_nInstallState = 1;
 				ushort systemDefaultLangID = Module1.GetSystemDefaultLangID();
@@ -545,8 +471,7 @@ namespace Setup_exe
 
 		private void timer1_Tick(object sender, EventArgs e)
 		{
-			bool flag = Module1.g_nProgress < 100;
-			if (flag)
+			if (Module1.g_nProgress < 100)
 			{
 				Module1.g_nProgress += 4;
 				this.progressBar1.Value = Module1.g_nProgress;
@@ -689,12 +614,7 @@ namespace Setup_exe
 						this.progressBar1.Visible = false;
 						this.btnYes.Visible = false;
 						this.btnNo.Visible = true;
-						string text = null;
-						bool flag = text == null;
-						if (flag)
-						{
-							text = "OK";
-						}
+						string text = "OK";
 						this.btnNo.Text = text;
 						text = "Installing completed. Press OK to exit.";
 						this.label1.Text = this.m_strRet + "\n" + text;
@@ -705,12 +625,7 @@ namespace Setup_exe
 					this.progressBar1.Visible = false;
 					this.btnNo.Visible = true;
 					this.label1.Text = this.m_strRet;
-					string text = null;
-					bool flag2 = text == null;
-					if (flag2)
-					{
-						text = "OK";
-					}
+					string text = "OK";
 					this.btnNo.Text = text;
 				}
 			}
@@ -720,12 +635,7 @@ namespace Setup_exe
 				this.progressBar1.Visible = false;
 				this.btnYes.Visible = true;
 				this.btnNo.Visible = true;
-				string text = null;
-				bool flag3 = text == null;
-				if (flag3)
-				{
-					text = "Do you want to restart your computer to take effect?";
-				}
+				string text = "Do you want to restart your computer to take effect?";
 				this.label1.Text = this.m_strRet + "\n" + text;
 			}
 		}
