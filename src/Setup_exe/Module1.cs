@@ -16,11 +16,11 @@ namespace Setup_exe
 		{
 			try
 			{
-				string text = System.IO.Path.Combine(Environment.GetEnvironmentVariable("ProgramFiles"), "VelteVik Touch Controller");
-				System.IO.Directory.CreateDirectory(text);
-				foreach (string text2 in System.IO.Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory))
+				string strFolder = System.IO.Path.Combine(Environment.GetEnvironmentVariable("ProgramFiles"), "VelteVik Touch Controller");
+				System.IO.Directory.CreateDirectory(strFolder);
+				foreach (string strFile in System.IO.Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory))
 				{
-					System.IO.File.Copy(text2, System.IO.Path.Combine(text, System.IO.Path.GetFileName(text2)), true);
+					System.IO.File.Copy(strFile, System.IO.Path.Combine(strFolder, System.IO.Path.GetFileName(strFile)), true);
 				}
 				return 0;
 			}
@@ -35,17 +35,17 @@ namespace Setup_exe
 		{
 			int nFunc = 0;
 			bool bDriver = true;
-			foreach (string text in args)
+			foreach (string strArg in args)
 			{
-				if (text == "/uninstall")
+				if (strArg == "/uninstall")
 				{
 					nFunc = 1;
 				}
-				else if (text == "/winsat")
+				else if (strArg == "/winsat")
 				{
 					nFunc = 2;
 				}
-				else if (text == "/utilities")
+				else if (strArg == "/utilities")
 				{
 					bDriver = false;
 				}

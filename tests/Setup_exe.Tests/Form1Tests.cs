@@ -37,10 +37,10 @@ namespace Setup_exe
 		public void InstallCopiesTheFilesAndWritesThePanelType()
 		{
 			Microsoft.Win32.Registry.LocalMachine.DeleteSubKeyTree("SOFTWARE\\VelteVik", false);
-			string text = Form1Tests.NewFolder();
-			Form1 form = Form1Tests.Show(0, true, text);
+			string strProgramFiles = Form1Tests.NewFolder();
+			Form1 form = Form1Tests.Show(0, true, strProgramFiles);
 			Assert.Equal("Installation success!\nInstalling completed. Press OK to exit.", Form1Tests.Click(form, "btnYes", "Press OK"));
-			Assert.True(System.IO.File.Exists(System.IO.Path.Combine(text, "VelteVik Touch Controller", "Setup.exe")));
+			Assert.True(System.IO.File.Exists(System.IO.Path.Combine(strProgramFiles, "VelteVik Touch Controller", "Setup.exe")));
 			Assert.Equal("Default", Microsoft.Win32.Registry.GetValue("HKEY_LOCAL_MACHINE\\SOFTWARE\\VelteVik\\Touch Controller", "PanelType", null));
 			Assert.False(form.Controls["btnYes"].Visible);
 			Assert.Equal("OK", form.Controls["btnNo"].Text);
@@ -53,24 +53,24 @@ namespace Setup_exe
 		[InlineData(true)]
 		public void InstallFailureShowsTheErrorCodeAndOk(bool bRegistry)
 		{
-			string text = System.IO.Path.GetTempFileName();
+			string strProgramFiles = System.IO.Path.GetTempFileName();
 			string strKey = "/etc/mono/registry/LocalMachine/software/veltevik";
 			if (bRegistry)
 			{
 				Microsoft.Win32.Registry.LocalMachine.DeleteSubKeyTree("SOFTWARE\\VelteVik", false);
 				System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(strKey));
-				System.IO.File.Move(text, strKey);
-				text = Form1Tests.NewFolder();
+				System.IO.File.Move(strProgramFiles, strKey);
+				strProgramFiles = Form1Tests.NewFolder();
 			}
-			Form1 form = Form1Tests.Show(0, true, text);
-			string text2 = Form1Tests.Click(form, "btnYes", "Administrator");
+			Form1 form = Form1Tests.Show(0, true, strProgramFiles);
+			string strLabel = Form1Tests.Click(form, "btnYes", "Administrator");
 			if (bRegistry)
 			{
 				System.IO.File.Delete(strKey);
 			}
-			Assert.StartsWith("Installation failure!\nError code : ", text2);
-			Assert.DoesNotContain("Error code : 0\n", text2);
-			Assert.EndsWith("\nPlease Run Setup.exe as an Administrator!", text2);
+			Assert.StartsWith("Installation failure!\nError code : ", strLabel);
+			Assert.DoesNotContain("Error code : 0\n", strLabel);
+			Assert.EndsWith("\nPlease Run Setup.exe as an Administrator!", strLabel);
 			Assert.False(form.Controls["btnYes"].Visible);
 			Assert.Equal("OK", form.Controls["btnNo"].Text);
 			((Button)form.Controls["btnNo"]).PerformClick();
@@ -92,11 +92,11 @@ namespace Setup_exe
 		[Fact]
 		public void NoClosesAndCopiesNothing()
 		{
-			string text = Form1Tests.NewFolder();
-			Form1 form = Form1Tests.Show(0, true, text);
+			string strProgramFiles = Form1Tests.NewFolder();
+			Form1 form = Form1Tests.Show(0, true, strProgramFiles);
 			((Button)form.Controls["btnNo"]).PerformClick();
 			Assert.True(form.IsDisposed);
-			Assert.False(System.IO.Directory.Exists(text));
+			Assert.False(System.IO.Directory.Exists(strProgramFiles));
 		}
 
 		[Theory]
@@ -105,17 +105,17 @@ namespace Setup_exe
 		public void MainOpensOnTheSwitchesQuestion(string strArgs, string strQuestion)
 		{
 			Module1.g_nInstallState = 0;
-			string text = null;
+			string strLabel = null;
 			Timer timer = new Timer();
 			timer.Tick += delegate
 			{
 				timer.Stop();
-				text = Application.OpenForms[0].Controls["label1"].Text;
+				strLabel = Application.OpenForms[0].Controls["label1"].Text;
 				Application.OpenForms[0].Close();
 			};
 			timer.Start();
 			Module1.Main(strArgs.Split(' '));
-			Assert.Equal(strQuestion, text);
+			Assert.Equal(strQuestion, strLabel);
 		}
 	}
 }
